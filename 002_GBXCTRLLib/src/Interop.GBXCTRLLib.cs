@@ -577,6 +577,8 @@ ClassInterface(ClassInterfaceType.None),
 ComSourceInterfaces("GBXCTRLLib.IBbxEvents\0\0")
 ]
 public class BbxClass: IBbx, Bbx, IBbxEvents_Event {
+  public virtual extern event IBbxEvents_BBxEvent_BBxMsgEventHandler BBxEvent_BBxMsg;
+  public virtual extern event IBbxEvents_BBxEventEventHandler BBxEvent;
   // IBbx methods
   [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
   public virtual extern void BbxInitialize([MarshalAs(UnmanagedType.BStr)]  string IP, int iPort, int hBbxWnd);
