@@ -25,7 +25,7 @@ namespace RallaDex
 		public BBEventArgs(GBXCTRLLib.BbxMsg msg)
 		{
 			propBBXid = msg.BBxId;
-			// The "G" format turns each enum into its member name, for example GbxDestId_Arca,
+			// The "G" format turns each enum into its member name, for example DEST_ARCA,
 			// rather than the short text the lookup methods accept. A value with no defined member
 			// prints as a number.
 			propDestId = msg.DestId.ToString("G");

@@ -23,23 +23,23 @@ namespace RallaDex
 			switch (str.ToUpper())
 			{
 				case "AUTO":
-					return GbxOrderMode.GbxOrdMode_Auto;
+					return GbxOrderMode.GBX_AUTO;
 				case "HIDDEN":
-					return GbxOrderMode.GbxOrdMode_Hidden;
+					return GbxOrderMode.GBX_HIDDEN;
 				case "NOMODE":
-					return GbxOrderMode.GbxOrdMode_NoMode;
+					return GbxOrderMode.GBX_NOMODE;
 				case "NORMAL":
-					return GbxOrderMode.GbxOrdMode_Normal;
+					return GbxOrderMode.GBX_NORMAL;
 				case "SUBSCR":
-					return GbxOrderMode.GbxOrdMode_Subscr;
+					return GbxOrderMode.GBX_SUBSCR;
 				case "LASTPRINT":
-					return GbxOrderMode.GbxOrdMode_LastPrint;
+					return GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
 				case "LASTBID":
-					return GbxOrderMode.GbxOrdMode_LastBid;
+					return GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
 				case "LASTASK":
-					return GbxOrderMode.GbxOrdMode_LastAsk;
+					return GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
 				case "LASTPRINT_PRIMARY":
-					return GbxOrderMode.GbxOrdMode_LastPrint_Primary;
+					return GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
 				default:
 				    throw new Exception("Unknown Order Mode");
 			}
@@ -54,13 +54,13 @@ namespace RallaDex
 			switch (str.ToUpper())
 			{
 				case "BUY":
-					return GbxOrderSide.GbxOrdSide_Buy;
+					return GbxOrderSide.GBX_BUY;
 				case "SELL":
-					return GbxOrderSide.GbxOrdSide_Sell;
+					return GbxOrderSide.GBX_SELL;
 				case "SHORT":
-					return GbxOrderSide.GbxOrdSide_Short;
+					return GbxOrderSide.GBX_SHORT;
 				case "NOSIDE":
-					return GbxOrderSide.GbxOrdSide_NoSide;
+					return GbxOrderSide.GBX_NOSIDE;
 			}
 			// Only reached when no case returned, because each case above returns.
 			throw new Exception("Unknow Order Side" + str);
@@ -74,22 +74,22 @@ namespace RallaDex
 			switch (str.ToUpper())
 			{
 				case "LIMIT":
-					return GbxOrderType.GbxOrdType_Limit;
+					return GbxOrderType.GBX_LIMIT;
 				case "LMTONCLOSE":
-					return GbxOrderType.GbxOrdType_LmtOnClose;
+					return GbxOrderType.GBX_LMTONCLOSE;
 				case "MARKET":
-					return GbxOrderType.GbxOrdType_Market;
+					return GbxOrderType.GBX_MARKET;
 				case "MKTONCLOSE":
-					return GbxOrderType.GbxOrdType_MktOnClose;
+					return GbxOrderType.GBX_MKTONCLOSE;
 				case "NOTYPE":
-					return GbxOrderType.GbxOrdType_NoType;
+					return GbxOrderType.GBX_NOTYPE;
 				case "STOP":
-					return GbxOrderType.GbxOrdType_Stop;
+					return GbxOrderType.GBX_STOP;
 				// Only the spelling with a space between STOP and LIMIT is accepted here. The
 				// OrderType.STOPLIMIT constant below holds "STOPLIMIT" with no space, so passing
 				// it to this method throws.
 				case "STOP LIMIT":
-					return GbxOrderType.GbxOrdType_StopLimit;
+					return GbxOrderType.GBX_STOPLIMIT;
 				default:
 				    throw new Exception("Unknown Order Type" + str);
 			}
@@ -105,252 +105,250 @@ namespace RallaDex
 			switch(str.ToUpper())
 			{
 				case "AMEX":
-					return GbxExchngId.GbxExchngId_Amex;
+					return GbxExchngId.EXCHNG_AMEX;
 				// ALTX yields the same code as NONE here, while GetDestID maps ALTX to its own
 				// destination.
 				case "ALTX":
 				case "NONE":
-					return GbxExchngId.GbxExchngId_None;
+					return GbxExchngId.EXCHNG_NONE;
 				case "NYSEDOT":
-					return GbxExchngId.GbxExchngId_NyseDot;
+					return GbxExchngId.EXCHNG_NYSEDOT;
 				case "NYSEPLUS":
-					return GbxExchngId.GbxExchngId_NysePlus;
+					return GbxExchngId.EXCHNG_NYSEPLUS;
 				case "ARCA_PRO_NONE":
-					return GbxExchngId.GbxExchngId_Arca_Pro_None;
+					return GbxExchngId.ARCA_PRO_NONE;
 				case "ARCA_PRO_ACTIVE":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Active;
+					return GbxExchngId.ARCA_PRO_ACTIVE;
 				case "ARCA_PRO_PSO":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Pso;
+					return GbxExchngId.ARCA_PRO_PSO;
 				case "ARCA_PRO_NOW":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Now;
+					return GbxExchngId.ARCA_PRO_NOW;
 				case "ARCA_PRO_ACTIVE_INSIDELIMT":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Active_InsideLimt;
+					return GbxExchngId.ARCA_PRO_ACTIVE_INSIDELIMT;
 				case "ARCA_PRO_MPL":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Mpl;
+					return GbxExchngId.ARCA_PRO_MPL;
 				case "ARCA_PRO_ALO":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Alo;
+					return GbxExchngId.ARCA_PRO_ALO;
 				case "ARCA_ALO_MPL":
-					return GbxExchngId.GbxExchngId_Arca_Alo_Mpl;
+					return GbxExchngId.ARCA_ALO_MPL;
 				case "ARCA_PL":
-					return GbxExchngId.GbxExchngId_Arca_Pl;
+					return GbxExchngId.ARCA_PL;
 				case "ARCA_PRO_PSOS":
-					return GbxExchngId.GbxExchngId_Arca_Pro_Psos;
+					return GbxExchngId.ARCA_PRO_PSOS;
 				case "ARCA_PNP_BLIND":
-					return GbxExchngId.GbxExchngId_Arca_Pnp_Blind;
+					return GbxExchngId.ARCA_PNP_BLIND;
 				case "ARCA_PNP_LITEONLY":
-					return GbxExchngId.GbxExchngId_Arca_Pnp_LiteOnly;
+					return GbxExchngId.ARCA_PNP_LITEONLY;
 				case "NSDQ_DOTM":
-					return GbxExchngId.GbxExchngId_Nsdq_Dotm;
+					return GbxExchngId.NSDQ_DOTM;
 				case "NSDQ_DATA":
-					return GbxExchngId.GbxExchngId_Nsdq_Data;
+					return GbxExchngId.NSDQ_DATA;
 				case "NSDQ_DOTA":
-					return GbxExchngId.GbxExchngId_Nsdq_Dota;
+					return GbxExchngId.NSDQ_DOTA;
 				case "NSDQ_DOTN":
-					return GbxExchngId.GbxExchngId_Nsdq_Dotn;
+					return GbxExchngId.NSDQ_DOTN;
 				case "NSDQ_DOTI":
-					return GbxExchngId.GbxExchngId_Nsdq_Doti;
+					return GbxExchngId.NSDQ_DOTI;
 				case "NSDQ_DOTP":
-					return GbxExchngId.GbxExchngId_Nsdq_Dotp;
+					return GbxExchngId.NSDQ_DOTP;
 				case "NSDQ_STGY":
-					return GbxExchngId.GbxExchngId_Nsdq_Stgy;
+					return GbxExchngId.NSDQ_STGY;
 				case "NSDQ_SCAN":
-					return GbxExchngId.GbxExchngId_Nsdq_Scan;
+					return GbxExchngId.NSDQ_SCAN;
 				case "NSDQ_SPDY":
-					return GbxExchngId.GbxExchngId_Nsdq_Spdy;
+					return GbxExchngId.NSDQ_SPDY;
 				case "NSDQ_SWIM":
-					return GbxExchngId.GbxExchngId_Nsdq_Swim;
+					return GbxExchngId.NSDQ_SWIM;
 				case "NSDQ_NONE":
-					return GbxExchngId.GbxExchngId_Nsdq_None;
+					return GbxExchngId.NSDQ_NONE;
 				case "NSDQ_MOPP":
-					return GbxExchngId.GbxExchngId_Nsdq_Mopp;
+					return GbxExchngId.NSDQ_MOPP;
 				case "NSDQ_SKIP":
-					return GbxExchngId.GbxExchngId_Nsdq_Skip;
+					return GbxExchngId.NSDQ_SKIP;
 				case "NSDQ_SKNY":
-					return GbxExchngId.GbxExchngId_Nsdq_Skny;
+					return GbxExchngId.NSDQ_SKNY;
                 case "NSDQ_MIDPOINT":
-                    return GbxExchngId.GbxExchngId_Nsdq_Midpoint;
+                    return GbxExchngId.NSDQ_MIDPOINT;
                 case "NSDQ_MID_ADD":
-                    return GbxExchngId.GbxExchngId_Nsdq_Mid_Add;
+                    return GbxExchngId.NSDQ_MID_ADD;
                 case "INET":
-                    return GbxExchngId.GbxExchngId_Inet;
-                // The enum member on the next line is spelled GbxExchngID, with a capital D,
-                // unlike its neighbours. The spelling must match the interop library exactly.
+                    return GbxExchngId.INET;
                 case "INET_HIDE":
-                    return GbxExchngId.GbxExchngID_Inet_Hide;
+                    return GbxExchngId.INET_HIDE;
 				case "EDGA_ADDONLY":
-					return GbxExchngId.GbxExchngId_Edga_Addonly;
+					return GbxExchngId.EDGA_ADDONLY;
 				case "EDGA_ROUT":
-					return GbxExchngId.GbxExchngId_Edga_Rout;
+					return GbxExchngId.EDGA_ROUT;
 				case "EDGA_AGGCROSSLOCK_RDOT":
-					return GbxExchngId.GbxExchngId_Edga_AggCrossLock_Rdot;
+					return GbxExchngId.EDGA_AGGCROSSLOCK_RDOT;
 				case "EDGA_ROUX":
-					return GbxExchngId.GbxExchngId_Edga_Roux;
+					return GbxExchngId.EDGA_ROUX;
 				case "EDGA_ROUC":
-					return GbxExchngId.GbxExchngId_Edga_Rouc;
+					return GbxExchngId.EDGA_ROUC;
 				case "EDGA_ROUD":
-					return GbxExchngId.GbxExchngId_Edga_Roud;
+					return GbxExchngId.EDGA_ROUD;
 				case "EDGA_ROUE":
-					return GbxExchngId.GbxExchngId_Edga_Roue;
+					return GbxExchngId.EDGA_ROUE;
 				case "EDGA_ROPA":
-					return GbxExchngId.GbxExchngId_Edga_Ropa;
+					return GbxExchngId.EDGA_ROPA;
 				case "EDGA_ROBA":
-					return GbxExchngId.GbxExchngId_Edga_Roba;
+					return GbxExchngId.EDGA_ROBA;
 				case "EDGA_ROBX":
-					return GbxExchngId.GbxExchngId_Edga_Robx;
+					return GbxExchngId.EDGA_ROBX;
 				case "EDGA_ROIS":
-					return GbxExchngId.GbxExchngId_Edga_Rois;
+					return GbxExchngId.EDGA_ROIS;
 				case "EDGA_ROLF":
-					return GbxExchngId.GbxExchngId_Edga_Rolf;
+					return GbxExchngId.EDGA_ROLF;
 				case "EDGA_ROUQ":
-					return GbxExchngId.GbxExchngId_Edga_Rouq;
+					return GbxExchngId.EDGA_ROUQ;
 				case "EDGA_INET":
-					return GbxExchngId.GbxExchngId_Edga_Inet;
+					return GbxExchngId.EDGA_INET;
 				case "EDGA_IOCT":
-					return GbxExchngId.GbxExchngId_Edga_Ioct;
+					return GbxExchngId.EDGA_IOCT;
 				case "EDGA_IOCX":
-					return GbxExchngId.GbxExchngId_Edga_Iocx;
+					return GbxExchngId.EDGA_IOCX;
 				case "EDGA_MPM":
-					return GbxExchngId.GbxExchngId_Edga_Mpm;
+					return GbxExchngId.EDGA_MPM;
 				case "EDGA_ROUZ":
-					return GbxExchngId.GbxExchngId_Edga_Rouz;
+					return GbxExchngId.EDGA_ROUZ;
 				case "EDGA_RMPT":
-					return GbxExchngId.GbxExchngId_Edga_Rmpt;
+					return GbxExchngId.EDGA_RMPT;
 				case "EDGA_MPM_ADD":
-					return GbxExchngId.GbxExchngId_Edga_Mpm_Add;
+					return GbxExchngId.EDGA_MPM_ADD;
 				case "EDGA_ONLY":
-					return GbxExchngId.GbxExchngId_Edga_Only;
+					return GbxExchngId.EDGA_ONLY;
 				case "EDGA_MDO":
-					return GbxExchngId.GbxExchngId_Edga_Mdo;
+					return GbxExchngId.EDGA_MDO;
 				case "EDGX_ADDONLY":
-					return GbxExchngId.GbxExchngId_Edgx_Addonly;
+					return GbxExchngId.EDGX_ADDONLY;
 				case "EDGX_ROUT":
-					return GbxExchngId.GbxExchngId_Edgx_Rout;
+					return GbxExchngId.EDGX_ROUT;
 				case "EDGX_ROUX":
-					return GbxExchngId.GbxExchngId_Edgx_Roux;
+					return GbxExchngId.EDGX_ROUX;
 				case "EDGX_ROUC":
-					return GbxExchngId.GbxExchngId_Edgx_Rouc;
+					return GbxExchngId.EDGX_ROUC;
 				case "EDGX_ROUD":
-					return GbxExchngId.GbxExchngId_Edgx_Roud;
+					return GbxExchngId.EDGX_ROUD;
 				case "EDGX_ROUE":
-					return GbxExchngId.GbxExchngId_Edgx_Roue;
+					return GbxExchngId.EDGX_ROUE;
 				case "EDGX_ROPA":
-					return GbxExchngId.GbxExchngId_Edgx_Ropa;
+					return GbxExchngId.EDGX_ROPA;
 				case "EDGX_ROBA":
-					return GbxExchngId.GbxExchngId_Edgx_Roba;
+					return GbxExchngId.EDGX_ROBA;
 				case "EDGX_ROBX":
-					return GbxExchngId.GbxExchngId_Edgx_Robx;
+					return GbxExchngId.EDGX_ROBX;
 				case "EDGX_ROIS":
-					return GbxExchngId.GbxExchngId_Edgx_Rois;
+					return GbxExchngId.EDGX_ROIS;
 				case "EDGX_ROLF":
-					return GbxExchngId.GbxExchngId_Edgx_Rolf;
+					return GbxExchngId.EDGX_ROLF;
 				case "EDGX_ROUQ":
-					return GbxExchngId.GbxExchngId_Edgx_Rouq;
+					return GbxExchngId.EDGX_ROUQ;
 				case "EDGX_INET":
-					return GbxExchngId.GbxExchngId_Edgx_Inet;
+					return GbxExchngId.EDGX_INET;
 				case "EDGX_IOCT":
-					return GbxExchngId.GbxExchngId_Edgx_Ioct;
+					return GbxExchngId.EDGX_IOCT;
 				case "EDGX_IOCX":
-					return GbxExchngId.GbxExchngId_Edgx_Iocx;
+					return GbxExchngId.EDGX_IOCX;
 				case "EDGX_MPM":
-					return GbxExchngId.GbxExchngId_Edgx_Mpm;
+					return GbxExchngId.EDGX_MPM;
 				case "EDGX_ROUZ":
-					return GbxExchngId.GbxExchngId_Edgx_Rouz;
+					return GbxExchngId.EDGX_ROUZ;
 				case "EDGX_RDOT":
-					return GbxExchngId.GbxExchngId_Edgx_Rdot;
+					return GbxExchngId.EDGX_RDOT;
 				case "EDGX_ONLY":
-					return GbxExchngId.GbxExchngId_Edgx_Only;
+					return GbxExchngId.EDGX_ONLY;
 				case "EDGX_MPM_ADD":
-					return GbxExchngId.GbxExchngId_Edgx_Mpm_Add;
+					return GbxExchngId.EDGX_MPM_ADD;
 				case "BATS_ONLY":
-					return GbxExchngId.GbxExchngId_Bats_Only;
+					return GbxExchngId.BATS_ONLY;
 				case "BATS_POST":
-					return GbxExchngId.GbxExchngId_Bats_Post;
+					return GbxExchngId.BATS_POST;
 				case "BATS_POSTONLYLMT":
-					return GbxExchngId.GbxExchngId_Bats_Postonlylmt;
+					return GbxExchngId.BATS_POSTONLYLMT;
 				case "BATS_ROUTE":
-					return GbxExchngId.GbxExchngId_Bats_Route;
+					return GbxExchngId.BATS_ROUTE;
 				case "BATS_MPL_POST_ONLY":
-					return GbxExchngId.GbxExchngId_Bats_Mpl_Post_Only;
+					return GbxExchngId.BATS_MPL_POST_ONLY;
 				case "BATS_MPP":
-					return GbxExchngId.GbxExchngId_Bats_Mpp;
+					return GbxExchngId.BATS_MPP;
 				case "BYXX_ONLY":
-					return GbxExchngId.GbxExchngId_Byxx_Only;
+					return GbxExchngId.BYXX_ONLY;
 				case "BYXX_POST":
-					return GbxExchngId.GbxExchngId_Byxx_Post;
+					return GbxExchngId.BYXX_POST;
 				case "BYXX_POSTONLYLMT":
-					return GbxExchngId.GbxExchngId_Byxx_Postonlylmt;
+					return GbxExchngId.BYXX_POSTONLYLMT;
 				case "BYXX_ROUTE":
-					return GbxExchngId.GbxExchngId_Byxx_Route;
+					return GbxExchngId.BYXX_ROUTE;
 				case "BYXX_MPP":
-					return GbxExchngId.GbxExchngId_Byxx_Mpp;
+					return GbxExchngId.BYXX_MPP;
 				case "BYXX_MPL_POST_ONLY":
-					return GbxExchngId.GbxExchngId_Byxx_Mpl_Post_Only;
+					return GbxExchngId.BYXX_MPL_POST_ONLY;
 				case "PDQM_ROUTING_SCAN":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Scan;
+					return GbxExchngId.PDQM_ROUTING_SCAN;
 				case "PDQM_ROUTING_MID":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Mid;
+					return GbxExchngId.PDQM_ROUTING_MID;
 				case "PDQM_ROUTING_BATSR":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Batsr;
+					return GbxExchngId.PDQM_ROUTING_BATSR;
 				case "PDQM_ROUTING_PPD":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Ppd;
+					return GbxExchngId.PDQM_ROUTING_PPD;
 				case "PDQM_ROUTING_DARKVPS":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Darkvps;
+					return GbxExchngId.PDQM_ROUTING_DARKVPS;
 				case "PDQM_ROUTING_ADARK":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Adark;
+					return GbxExchngId.PDQM_ROUTING_ADARK;
 				case "PDQM_ROUTING_MIDVPS":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Midvps;
+					return GbxExchngId.PDQM_ROUTING_MIDVPS;
 				case "PDQM_ROUTING_PPOWER":
-					return GbxExchngId.GbxExchngId_Pdqm_Routing_Ppower;
+					return GbxExchngId.PDQM_ROUTING_PPOWER;
 				case "PDQM_DP":
-					return GbxExchngId.GbxExchngId_Pdqm_Dp;
+					return GbxExchngId.PDQM_DP;
 				case "XBOS_ADD":
-					return GbxExchngId.GbxExchngId_Xbos_Add;
+					return GbxExchngId.XBOS_ADD;
 				case "XBOS_REMOVE":
-					return GbxExchngId.GbxExchngId_Xbos_Remove;
+					return GbxExchngId.XBOS_REMOVE;
 				case "XBOS_MID":
-					return GbxExchngId.GbxExchngId_Xbos_Mid;
+					return GbxExchngId.XBOS_MID;
 				case "XBOS_MID_ADD":
-					return GbxExchngId.GbxExchngId_Xbos_Mid_Add;
+					return GbxExchngId.XBOS_MID_ADD;
 				case "DTTX_ROUTING_NITEFAN":
-					return GbxExchngId.GbxExchngId_Dttx_Routing_NiteFan;
+					return GbxExchngId.DTTX_ROUTING_NITEFAN;
 				case "DTTX_NITECOVERT":
-					return GbxExchngId.GbxExchngId_Dttx_NiteCovert;
+					return GbxExchngId.DTTX_NITECOVERT;
 				case "DTTX_SMARTMID":
-					return GbxExchngId.GbxExchngId_Dttx_SmartMid;
+					return GbxExchngId.DTTX_SMARTMID;
 				case "DTTX_PASSIVE":
-					return GbxExchngId.GbxExchngId_Dttx_Passive;
+					return GbxExchngId.DTTX_PASSIVE;
 				case "DTTX_TRIM":
-					return GbxExchngId.GbxExchngId_Dttx_Trim;
+					return GbxExchngId.DTTX_TRIM;
 				case "EXCHNG_NYSEPLUS":
-					return GbxExchngId.GbxExchngId_Exchng_NysePlus;
+					return GbxExchngId.EXCHNG_NYSEPLUS;
 				case "NYSE_ROUTE_DNS":
-					return GbxExchngId.GbxExchngId_Nyse_Route_Dns;
+					return GbxExchngId.NYSE_ROUTE_DNS;
 				case "DARK_X":
-					return GbxExchngId.GbxExchngId_Darkx;
+					return GbxExchngId.DARK_X;
 				case "MID_X":
-					return GbxExchngId.GbxExchngId_Midx;
+					return GbxExchngId.MID_X;
 				case "FREE_X":
-					return GbxExchngId.GbxExchngId_Freex;
+					return GbxExchngId.FREE_X;
 				case "GBDK_PLUS":
-					return GbxExchngId.GbxExchngId_Gbdk_Plus;
+					return GbxExchngId.GBDK_PLUS;
 				case "GBDK_AGRO":
-					return GbxExchngId.GbxExchngId_Gbdk_Agro;
+					return GbxExchngId.GBDK_AGRO;
 				case "GBDK_MEDO":
-					return GbxExchngId.GbxExchngId_Gbdk_Medo;
+					return GbxExchngId.GBDK_MEDO;
 				case "GBDK_LOCO":
-					return GbxExchngId.GbxExchngId_Gbdk_Loco;
+					return GbxExchngId.GBDK_LOCO;
 				case "JPMX_MID":
-					return GbxExchngId.GbxExchngId_Jpmx_Mid;
+					return GbxExchngId.JPMX_MID;
 				case "JPMX_BDARK":
-					return GbxExchngId.GbxExchngId_Jpmx_Bdark;
+					return GbxExchngId.JPMX_BDARK;
 				case "JPMX_SMRT":
-					return GbxExchngId.GbxExchngId_Jpmx_Smrt;
+					return GbxExchngId.JPMX_SMRT;
 				case "JPMX_POST":
-					return GbxExchngId.GbxExchngId_Jpmx_Post;
+					return GbxExchngId.JPMX_POST;
 				case "EBXL":
-					return GbxExchngId.GbxExchngId_Ebxl;
+					return GbxExchngId.EBXL;
 				case "EBXL_MID":
-					return GbxExchngId.GbxExchngId_Ebxl_Mid;
+					return GbxExchngId.EBXL_MID;
 				// All nine BBSS names return the single B3 code, so the suffix is dropped at this
 				// point.
 				case "BBSS_B3":
@@ -362,39 +360,39 @@ namespace RallaDex
 				case "BBSS_XR":
 				case "BBSS_P6":
 				case "BBSS_LM":
-					return GbxExchngId.GbxExchngId_Bbss_B3;
+					return GbxExchngId.BBSS_B3;
 				// These three NYSE names all return the same code that NYSEPLUS returns.
 				case "NYSE_DNS":
 				case "NYSE_MID":
 				case "NYSE_MID_ALO":
-					return GbxExchngId.GbxExchngId_NysePlus;
+					return GbxExchngId.EXCHNG_NYSEPLUS;
 				case "NQPX_ADD":
-					return GbxExchngId.GbxExchngId_Nqpx_Add;
+					return GbxExchngId.NQPX_ADD;
 				case "NQPX_REMOVE":
-					return GbxExchngId.GbxExchngId_Nqpx_Remove;
+					return GbxExchngId.NQPX_REMOVE;
 				case "NQPX_MID":
-					return GbxExchngId.GbxExchngId_Nqpx_Mid;
+					return GbxExchngId.NQPX_MID;
 				case "NYFX_NIX":
-					return GbxExchngId.GbxExchngId_Nyfx_Nix;
+					return GbxExchngId.NYFX_NIX;
 				case "NYFX_STLT":
-					return GbxExchngId.GbxExchngId_Nyfx_Stlt;
+					return GbxExchngId.NYFX_STLT;
 				// Both IEXG and IEXG_TAKE return the plain Iexg code. Only IEXG_MPP returns a
 				// separate code.
 				case "IEXG":
 				case "IEXG_TAKE":
-					return GbxExchngId.GbxExchngId_Iexg;
+					return GbxExchngId.IEXG;
 				case "IEXG_MPP":
-					return GbxExchngId.GbxExchngId_Iexg_Mpp;
+					return GbxExchngId.IEXG_MPP;
 				case "CSFB_CROSS":
-					return GbxExchngId.GbxExchngId_Csfb_Cross;
+					return GbxExchngId.CSFB_CROSS;
 				case "CSFB_CROSSPLUS":
-					return GbxExchngId.GbxExchngId_Csfb_Crossplus;
+					return GbxExchngId.CSFB_CROSSPLUS;
 				case "CSFB_CROSSDOT":
-					return GbxExchngId.GbxExchngId_Csfb_Crossdot;
+					return GbxExchngId.CSFB_CROSSDOT;
 				case "CSFB_PATHFINDER":
-					return GbxExchngId.GbxExchngId_Csfb_Pathfinder;
+					return GbxExchngId.CSFB_PATHFINDER;
 				case "NSXS_ROUTING_DEFAULT":
-					return GbxExchngId.GbxExchngId_Nsxs_Routing_Default;
+					return GbxExchngId.NSXS_ROUTING_DEFAULT;
 				default:
 				    throw new Exception("Unknown Exchange ID");
 			}
@@ -410,64 +408,64 @@ namespace RallaDex
 			switch (str.ToUpper())
 			{
 				case "ALTX":
-					return GbxDestId.GbxDestId_Altx;
+					return GbxDestId.DEST_ALTX;
 				case "ARCA":
-					return GbxDestId.GbxDestId_Arca;
+					return GbxDestId.DEST_ARCA;
 				case "BELZ":
-					return GbxDestId.GbxDestId_Belz;
+					return GbxDestId.DEST_BELZ;
 				case "HDOT":
-					return GbxDestId.GbxDestId_Hdot;
+					return GbxDestId.DEST_HDOT;
 				case "ISLD":
-					return GbxDestId.GbxDestId_Isld;
+					return GbxDestId.DEST_ISLD;
 				case "NONE":
-					return GbxDestId.GbxDestId_None;
+					return GbxDestId.DEST_NONE;
 				case "NYSE":
-					return GbxDestId.GbxDestId_Nyse;
+					return GbxDestId.DEST_NYSE;
 				case "TRAC":
-					return GbxDestId.GbxDestId_Trac;
+					return GbxDestId.DEST_TRAC;
 				case "RASH":
-					return GbxDestId.GbxDestId_Rash;
+					return GbxDestId.DEST_RASH;
 				case "BATS":
-					return GbxDestId.GbxDestId_Bats;
+					return GbxDestId.DEST_BATS;
 				case "EDGA":
-					return GbxDestId.GbxDestId_Edga;
+					return GbxDestId.DEST_EDGA;
 				case "EDGX":
-					return GbxDestId.GbxDestId_Edgx;
+					return GbxDestId.DEST_EDGX;
 				case "CSFB":
-					return GbxDestId.GbxDestId_Csfb;
+					return GbxDestId.DEST_CSFB;
 				case "XBOS":
-					return GbxDestId.GbxDestId_Xbos;
+					return GbxDestId.DEST_XBOS;
 				case "NSDQ":
-					return GbxDestId.GbxDestId_Nsdq;
+					return GbxDestId.DEST_NSDQ;
 				case "PDQM":
-					return GbxDestId.GbxDestId_Pdqm;
+					return GbxDestId.DEST_PDQM;
 				case "BRZR":
-					return GbxDestId.GbxDestId_Brzr;
+					return GbxDestId.DEST_BRZR;
                 case "GBDK":
-                    return GbxDestId.GbxDestId_Gbdk;
+                    return GbxDestId.DEST_GBDK;
                 case "EBXL":
-                    return GbxDestId.GbxDestId_Ebxl;
+                    return GbxDestId.DEST_EBXL;
                 case "JPMX":
-                    return GbxDestId.GbxDestId_Jpmx;
+                    return GbxDestId.DEST_JPMX;
                 case "BYXX":
-                    return GbxDestId.GbxDestId_Byxx;
+                    return GbxDestId.DEST_BYXX;
                 case "MILL":
-                    return GbxDestId.GbxDestId_Mill;
+                    return GbxDestId.DEST_MILL;
                 case "DTTX":
-                    return GbxDestId.GbxDestId_Dttx;
+                    return GbxDestId.DEST_DTTX;
                  case "CBSX":
-                    return GbxDestId.GbxDestId_Cbsx;
+                    return GbxDestId.DEST_CBSX;
                     
                 case "NYFX":
-                    return GbxDestId.GbxDestId_Nyfx;
+                    return GbxDestId.DEST_NYFX;
                 case "NQPX":
-                    return GbxDestId.GbxDestId_Nqpx;
+                    return GbxDestId.DEST_NQPX;
                 case "INET":
-                    return GbxDestId.GbxDestId_Inet;
+                    return GbxDestId.DEST_INET;
                 case "IEXG":
-                    return GbxDestId.GbxDestId_Iexg;
+                    return GbxDestId.DEST_IEXG;
                 case "NSXS":
-                    return GbxDestId.GbxDestId_Nsxs;
+                    return GbxDestId.DEST_NSXS;
                 default:
                     throw new Exception("Unknown Destination ID");
 			}
@@ -481,26 +479,26 @@ namespace RallaDex
 			switch (str.ToUpper())
 			{
 				case "ATTHECLOSE":
-					return GbxOrderTif.GbxOrdTif_AtTheClose;
+					return GbxOrderTif.GBX_ATTHECLOSE;
 				case "DAY":
-					return GbxOrderTif.GbxOrdTif_Day;
+					return GbxOrderTif.GBX_DAY;
 				case "FOK":
-					return GbxOrderTif.GbxOrdTif_Fok;
+					return GbxOrderTif.GBX_FOK;
 				case "GTC":
-					return GbxOrderTif.GbxOrdTif_Gtc;
+					return GbxOrderTif.GBX_GTC;
 				case "GTX":
-					return GbxOrderTif.GbxOrdTif_Gtx;
+					return GbxOrderTif.GBX_GTX;
 				case "IOC":
-					return GbxOrderTif.GbxOrdTif_Ioc;
+					return GbxOrderTif.GBX_IOC;
 				case "NOTIF":
-					return GbxOrderTif.GbxOrdTif_NoTif;
+					return GbxOrderTif.GBX_NOTIF;
 				case "OPN":
-					return GbxOrderTif.GbxOrdTif_Opn;
+					return GbxOrderTif.GBX_OPN;
 				// Only "USE SECS", with a space, reaches this case, and it returns the same NoTif
 				// code as NOTIF. The OrderTif.USETIFINSECS constant holds "USETIFINSECS", which
 				// matches no case here and throws.
 				case "USE SECS":
-					return GbxOrderTif.GbxOrdTif_NoTif;
+					return GbxOrderTif.GBX_NOTIF;
 				default:
 				    throw new Exception("Unknown OrderTif");
 			}
