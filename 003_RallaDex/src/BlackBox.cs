@@ -59,6 +59,12 @@ namespace RallaDex
         /// leave it alone.
         /// </summary>
         public int BbID = 1;
+        /// <summary>
+        /// Where Connect finds GalteNor: it runs on this machine, where the window looks for its
+        /// process.
+        /// </summary>
+        public string GalteNorIP = "127.0.0.1";
+        public int GalteNorPort = 6060;
         GbxOrderTif orderTif;
 
         #region singleton implementation
@@ -109,6 +115,23 @@ namespace RallaDex
         }
 
         /// <summary>
+        /// Connect to GalteNor at GalteNorIP and GalteNorPort; the connected event tells when it is made
+        /// </summary>
+        public void Connect()
+        {
+            ((GBXCTRLLib.IBbx)BlackBoxObj).BbxInitialize(GalteNorIP, GalteNorPort, 0);
+        }
+
+        /// <summary>
+        /// DisConnect from GalteNor
+        /// </summary>
+        public void DisConnect()
+        {
+            ((GBXCTRLLib.IBbx)BlackBoxObj).BbxShutdown();
+            ISConnectedToGalteNor = false;
+        }
+
+        /// <summary>
         /// Generic Order for All types of Orders
         /// </summary>
         /// <param name="strOrderSide">BUY/SELL</param>
@@ -142,7 +165,7 @@ namespace RallaDex
 
                 var sideval = BlackBoxUtils.GetOrderSide(strOrderSide);
                 var typeval = BlackBoxUtils.GetOrderType(strOrderType);
-                var orderMode = GBXCTRLLib.GbxOrderMode.Eom_New;
+                var orderMode = GBXCTRLLib.GbxOrderMode.GBX_NORMAL;
                 // Symbols are upper-cased before sending. Subscribe, Unsubscribe, GetPosition and
                 // GetOpenOrders pass strSymbol through unchanged.
                 strStockSymbol = strStockSymbol.ToUpper();
@@ -151,7 +174,7 @@ namespace RallaDex
                 // orderTif is stored in a field and not in a local variable, so it keeps the tif
                 // of the last order sent through this method.
                 orderTif = BlackBoxUtils.GetOrderTif(strOrderTif);
-                ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_NewOrder, BbID++, sideval, typeval, orderMode,
+                ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER, BbID++, sideval, typeval, orderMode,
                     strStockSymbol, iQty, iDisplayQty, dPrice, exchngId, destID, orderTif, iTifSec, dSpotPrice);
 
             }
@@ -183,22 +206,22 @@ namespace RallaDex
             {
                 var sideval = BlackBoxUtils.GetOrderSide(strOrderSide);
                 var typeval = BlackBoxUtils.GetOrderType(strOrderType);
-                var orderMode = GBXCTRLLib.GbxOrderMode.Eom_New;
+                var orderMode = GBXCTRLLib.GbxOrderMode.GBX_NORMAL;
                 // Both branches send the same cancel/replace message. The only difference is the
-                // exchange field: the default enum value when bRSendQtyRemaining is true, and ISLD
-                // when it is false. The order to replace is identified by iGBxID in the
+                // exchange field: the default enum value (REPLACE_SENDING_QTYREMAINING) when
+                // bRSendQtyRemaining is true, and REPLACE_SENDING_ORIG_ORDERQTY when it is false. The order to replace is identified by iGBxID in the
                 // tif-seconds slot, and the local id slot is 0.
                 if (bRSendQtyRemaining)
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_CancelReplace,
-                    0, sideval, typeval, orderMode, "", iQty, 0, dPrice, default(GBXCTRLLib.GbxExchngId), GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, iGBxID, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_REPLACE,
+                    0, sideval, typeval, orderMode, "", iQty, 0, dPrice, default(GBXCTRLLib.GbxExchngId), GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, iGBxID, 0.0);
 
 
                 }
                 else
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_CancelReplace,
-                    0, sideval, typeval, orderMode, "", iQty, 0, dPrice, GBXCTRLLib.GbxExchngId.Eox_ISLD, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, iGBxID, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_REPLACE,
+                    0, sideval, typeval, orderMode, "", iQty, 0, dPrice, GBXCTRLLib.GbxExchngId.REPLACE_SENDING_ORIG_ORDERQTY, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, iGBxID, 0.0);
                 }
 
 
@@ -244,39 +267,40 @@ namespace RallaDex
                 var destID = BlackBoxUtils.GetDestID(strDestID);
                 var tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
 
-                // curstate 1, 2 and 3 pick the trail, stop and stop-limit message ids. Any other
-                // value falls back to a plain new order.
-                var cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder; //Initialise
+                // curstate 1, 2 and 3 pick the stop-price, delta and percent trailing message ids.
+                // Any other value falls back to a plain new order.
+                var cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER; //Initialise
                 if (curstate == 1)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder_Trail;
+                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS;
                 }
                 if (curstate == 2)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder_CStop;
+                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA;
                 }
                 if (curstate == 3)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder_CStopLmt;
+                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA_PCT;
                 }
-                // curindex 1, 2 and 3 pick TWAP, VWAP and ISVWAP. Zero or any other value stays
-                // plain Algo, so the curindex == 0 branch changes nothing.
-                var IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo; //Init
+                // curindex 1, 2 and 3 base the stop on the last bid, the last ask and the last
+                // primary print. Zero or any other value stays on the last print, so the
+                // curindex == 0 branch changes nothing.
+                var IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT; //Init
                 if (curindex == 0)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
                 }
                 if (curindex == 1)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo_TWAP;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
                 }
                 if (curindex == 2)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo_VWAP;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
                 }
                 if (curindex == 3)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo_ISVWAP;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
                 }
                 // tifcode is computed a second time here from the same string and gives the same
                 // value as the first lookup.
@@ -329,35 +353,35 @@ namespace RallaDex
 
                 // The mapping of curstate and curindex below matches TrailingStop, so a change to
                 // one of them should be made in both.
-                var cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder; //Initialise
+                var cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER; //Initialise
                 if (curstate == 1)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder_Trail;
+                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS;
                 }
                 if (curstate == 2)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder_CStop;
+                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA;
                 }
                 if (curstate == 3)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.Eok_NewOrder_CStopLmt;
+                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA_PCT;
                 }
-                var IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo; //Init
+                var IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT; //Init
                 if (curindex == 0)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
                 }
                 if (curindex == 1)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo_TWAP;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
                 }
                 if (curindex == 2)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo_VWAP;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
                 }
                 if (curindex == 3)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.Eom_Algo_ISVWAP;
+                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
                 }
                 tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
                 ((GBXCTRLLib.IBbx)BlackBoxObj).Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
@@ -536,8 +560,8 @@ namespace RallaDex
                 // Exception.
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_CancelOrder, 0, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, GalteNorOrderID, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCEL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, GalteNorOrderID, 0.0);
                 }
                 else
                 {
@@ -567,8 +591,8 @@ namespace RallaDex
                 // is tracking.
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_CancelAll, 0, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCELALL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
@@ -596,8 +620,8 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_Unsubscribe, 0, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_UNSUBSCRSYMBOL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
@@ -624,8 +648,8 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_Subscribe, 0, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_SUBSCRSYMBOL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
@@ -660,8 +684,8 @@ namespace RallaDex
                 }
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_CancelOrder, BBID, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCEL, BBID, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
@@ -691,8 +715,8 @@ namespace RallaDex
                 if (isConnected())
                 {
 
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_Position, BbID++, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETPOSITION, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
@@ -720,8 +744,8 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_GetOpenOrders, BbID++, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETOPENORDERS, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
@@ -747,8 +771,8 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.Eok_GetRedacts, BbID++, GBXCTRLLib.GbxOrderSide.Eob_Invalid,
-                    GBXCTRLLib.GbxOrderType.Eot_Invalid, GBXCTRLLib.GbxOrderMode.Eom_Invalid, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.Eox_Invalid, GBXCTRLLib.GbxDestId.Eod_Unknown, GBXCTRLLib.GbxOrderTif.Eof_Invalid, 0, 0.0);
+                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETENTITLEMENTS, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
                 {
