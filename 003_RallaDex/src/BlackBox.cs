@@ -19,9 +19,9 @@ namespace RallaDex
         private static BlackBox _instance;
         private GBXCTRLLib.Bbx BlackBoxObj;
         /// <summary>
-        /// This flag is public and is read by isConnected. Nothing in this class sets it, so it
-        /// stays false until outside code changes it, and until then every connection-checked
-        /// request throws.
+        /// This flag is public and is read by isConnected. GalteNor's connected message sets it,
+        /// its connection error and disconnected messages and DisConnect clear it, and while it is
+        /// false every connection-checked request throws.
         /// </summary>
         public bool ISConnectedToGalteNor = false;
 
@@ -77,6 +77,77 @@ namespace RallaDex
             // Each BlackBox owns one COM control, and every request goes through it via the IBbx
             // interface.
             BlackBoxObj = new GBXCTRLLib.Bbx();
+            BlackBoxObj.BBxEvent += new GBXCTRLLib.IBbxEvents_BBxEventEventHandler(BlackBoxObj_BBxEvent);
+        }
+
+        /// <summary>
+        /// Hands each message of the control on as the event of its kind, when that event has
+        /// subscribers
+        /// </summary>
+        /// <param name="lpDispMsg">the control's BbxMsg</param>
+        private void BlackBoxObj_BBxEvent(object lpDispMsg)
+        {
+            GBXCTRLLib.BbxMsg msg = (GBXCTRLLib.BbxMsg)lpDispMsg;
+            BBEventArgs e = new BBEventArgs(msg);
+            BBEventHandler handler;
+            switch ((GbxMsgId)msg.MsgId)
+            {
+                case GbxMsgId.MSG_GBX_CONNECTEDTOGALTENOR:
+                    ISConnectedToGalteNor = true;
+                    handler = GalteNorConnectedEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_ERRORCONNECTINGTOGALTENOR:
+                    ISConnectedToGalteNor = false;
+                    handler = GalteNorConnectionErrorEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_DISCONNECTEDFROMGALTENOR:
+                    ISConnectedToGalteNor = false;
+                    handler = GalteNorDisConnectedEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_ORDERCONFIRM:
+                    handler = GalteNorOrderConfirmEvent + GalteNorOrderConfirmEventMy;
+                    break;
+                case GbxMsgId.MSG_GBX_ORDEREXEC:
+                    handler = GalteNorOrderExecuteEventMy;
+                    break;
+                case GbxMsgId.MSG_GBX_ORDERERROR:
+                    handler = GalteNorOrderErrorEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_CANCELCONFIRM:
+                    handler = GalteNorOrderCancelConfirmEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_CANCELEXEC:
+                    handler = GalteNorOrderCancelExecEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_CANCELERROR:
+                    handler = GalteNorOrderCancelErrorEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_REPLACECONFIRM:
+                    handler = GalteNorOrderCancelReplaceEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_REPLACEERROR:
+                    handler = GalteNorOrderCancelReplaceErrorEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_POSITION:
+                    handler = GalteNorOrderPositionEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_ALL_OPEN_ORDERS:
+                    handler = GalteNorGetOpenOrdersEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_CURRENTENTITLEMENTS:
+                    handler = GalteNorGetEntitlementsEvent;
+                    break;
+                case GbxMsgId.MSG_GBX_SYSTEMSTATUS:
+                    handler = GalteNorGetSystemStatusEvent;
+                    break;
+                default:
+                    handler = GalteNorOrderUnknownEvent;
+                    break;
+            }
+            if (handler != null)
+            {
+                handler(this, e);
+            }
         }
 
 
