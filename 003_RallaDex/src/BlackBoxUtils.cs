@@ -85,10 +85,9 @@ namespace RallaDex
 					return GbxOrderType.GBX_NOTYPE;
 				case "STOP":
 					return GbxOrderType.GBX_STOP;
-				// Only the spelling with a space between STOP and LIMIT is accepted here. The
-				// OrderType.STOPLIMIT constant below holds "STOPLIMIT" with no space, so passing
-				// it to this method throws.
+				// The window's "Stop Limit" and the OrderType.STOPLIMIT constant.
 				case "STOP LIMIT":
+				case "STOPLIMIT":
 					return GbxOrderType.GBX_STOPLIMIT;
 				default:
 				    throw new Exception("Unknown Order Type" + str);
@@ -112,8 +111,10 @@ namespace RallaDex
 				case "NONE":
 					return GbxExchngId.EXCHNG_NONE;
 				case "NYSEDOT":
+				case "SDOT":
 					return GbxExchngId.EXCHNG_NYSEDOT;
 				case "NYSEPLUS":
+				case "DIRECT+":
 					return GbxExchngId.EXCHNG_NYSEPLUS;
 				case "ARCA_PRO_NONE":
 					return GbxExchngId.ARCA_PRO_NONE;
@@ -494,10 +495,10 @@ namespace RallaDex
 					return GbxOrderTif.GBX_NOTIF;
 				case "OPN":
 					return GbxOrderTif.GBX_OPN;
-				// Only "USE SECS", with a space, reaches this case, and it returns the same NoTif
-				// code as NOTIF. The OrderTif.USETIFINSECS constant holds "USETIFINSECS", which
-				// matches no case here and throws.
+				// The window's "USE SECS" and the OrderTif.USETIFINSECS constant return the same
+				// NoTif code as NOTIF.
 				case "USE SECS":
+				case "USETIFINSECS":
 					return GbxOrderTif.GBX_NOTIF;
 				default:
 				    throw new Exception("Unknown OrderTif");
@@ -518,8 +519,7 @@ namespace RallaDex
 	}
 
 	/// <summary>
-	/// Holds order type names. Every value matches GetOrderType except STOPLIMIT, whose spelling
-	/// differs from the "STOP LIMIT" case.
+	/// Holds order type names that GetOrderType accepts.
 	/// </summary>
 	public struct OrderType
 	{
@@ -570,7 +570,7 @@ namespace RallaDex
 	}
 
 	/// <summary>
-	/// Every value except USETIFINSECS matches a case in GetOrderTif.
+	/// Every value matches a case in GetOrderTif.
 	/// </summary>
 	public struct OrderTif
 	{

@@ -20,6 +20,7 @@ namespace BlackBox.Tests
         [InlineData("Limit", GbxOrderType.GBX_LIMIT)]
         [InlineData("Market", GbxOrderType.GBX_MARKET)]
         [InlineData("Stop Limit", GbxOrderType.GBX_STOPLIMIT)]
+        [InlineData("STOPLIMIT", GbxOrderType.GBX_STOPLIMIT)]
         [InlineData("MKTONCLOSE", GbxOrderType.GBX_MKTONCLOSE)]
         public void GetOrderType_MapsTheWindowsNames(string name, GbxOrderType code)
         {
@@ -39,6 +40,10 @@ namespace BlackBox.Tests
         [InlineData("None", GbxExchngId.EXCHNG_NONE)]
         [InlineData("ALTX", GbxExchngId.EXCHNG_NONE)]
         [InlineData("AMEX", GbxExchngId.EXCHNG_AMEX)]
+        [InlineData("NYSEPLUS", GbxExchngId.EXCHNG_NYSEPLUS)]
+        [InlineData("Direct+", GbxExchngId.EXCHNG_NYSEPLUS)]
+        [InlineData("NYSEDOT", GbxExchngId.EXCHNG_NYSEDOT)]
+        [InlineData("SDOT", GbxExchngId.EXCHNG_NYSEDOT)]
         [InlineData("NYSE_DNS", GbxExchngId.EXCHNG_NYSEPLUS)]
         [InlineData("BBSS_LM", GbxExchngId.BBSS_B3)]
         [InlineData("IEXG_TAKE", GbxExchngId.IEXG)]
@@ -62,6 +67,7 @@ namespace BlackBox.Tests
         [InlineData("DAY", GbxOrderTif.GBX_DAY)]
         [InlineData("ioc", GbxOrderTif.GBX_IOC)]
         [InlineData("USE SECS", GbxOrderTif.GBX_NOTIF)]
+        [InlineData("USETIFINSECS", GbxOrderTif.GBX_NOTIF)]
         public void GetOrderTif_MapsTheWindowsNames(string name, GbxOrderTif code)
         {
             Assert.Equal(code, BlackBoxUtils.GetOrderTif(name));

@@ -147,6 +147,17 @@ namespace BlackBox.Tests
         }
 
         [Fact]
+        public void Order_OnTheWindowsDirectPlusRoute_IsConfirmed()
+        {
+            fixture.Connected();
+            int mark = fixture.Mark;
+            int output = fixture.GalteNor.Mark;
+            int bbid = box.Order("Buy", "Limit", "ZXZZT", 100, 100, 0.01, "Direct+", "NONE", "DAY", 0, 0.0);
+            Confirmed(mark, bbid);
+            Assert.Equal("43", Request(output, "MSG_BBX_ORDER")[10]);
+        }
+
+        [Fact]
         public void MarketOrders_AreExecuted_AndThePositionIsTheirNetQuantity()
         {
             fixture.Connected();
