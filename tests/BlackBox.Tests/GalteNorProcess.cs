@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -9,8 +10,9 @@ using System.Threading;
 namespace BlackBox.Tests
 {
     /// <summary>
-    /// The GalteNor stand-in started for a test run as the README starts it (mono GalteNor.exe), on
-    /// a port of its own, with what it prints kept for the tests to read.
+    /// The GalteNor stand-in started for a test run as the README starts it (the bundled program
+    /// stubs/GalteNor/bin/.../GalteNor), on a port of its own, with what it prints kept for the
+    /// tests to read.
     /// </summary>
     public sealed class GalteNorProcess : IDisposable
     {
@@ -20,8 +22,9 @@ namespace BlackBox.Tests
 
         public GalteNorProcess()
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "GalteNor.exe " + Port);
-            start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            DirectoryInfo bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            string root = bin.Parent.Parent.Parent.Parent.Parent.FullName;
+            ProcessStartInfo start = new ProcessStartInfo(Path.Combine(root, "stubs", "GalteNor", "bin", bin.Parent.Name, bin.Name, "GalteNor"), Port.ToString());
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             process = Process.Start(start);
