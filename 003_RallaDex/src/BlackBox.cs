@@ -280,7 +280,8 @@ namespace RallaDex
                 var orderMode = GBXCTRLLib.GbxOrderMode.GBX_NORMAL;
                 // Both branches send the same cancel/replace message. The only difference is the
                 // exchange field: the default enum value (REPLACE_SENDING_QTYREMAINING) when
-                // bRSendQtyRemaining is true, and REPLACE_SENDING_ORIG_ORDERQTY when it is false. The order to replace is identified by iGBxID in the
+                // bRSendQtyRemaining is true, and REPLACE_SENDING_ORIG_ORDERQTY when it is false.
+                // The order to replace is identified by iGBxID in the
                 // tif-seconds slot, and the local id slot is 0.
                 if (bRSendQtyRemaining)
                 {

@@ -129,9 +129,7 @@ namespace GalteNor
 
         private static BbxMsg Message(GbxMsgId id, Request order, string text = "")
         {
-            BbxMsg msg = GbxLine.ReadMsg("");
-            msg.MsgId = (int)id;
-            msg.ErrorMessage = text;
+            BbxMsg msg = GbxLine.Message(id, text);
             if (order != null)
             {
                 msg.BBxId = order.BBxId;

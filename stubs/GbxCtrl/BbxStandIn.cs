@@ -36,7 +36,7 @@ namespace GBXCTRLLib
             catch (SocketException e)
             {
                 c.Close();
-                Raise(Message(GbxMsgId.MSG_GBX_ERRORCONNECTINGTOGALTENOR, e.Message));
+                Raise(GbxLine.Message(GbxMsgId.MSG_GBX_ERRORCONNECTINGTOGALTENOR, e.Message));
                 return;
             }
             StreamReader reader = new StreamReader(c.GetStream());
@@ -128,15 +128,7 @@ namespace GBXCTRLLib
                 writer = null;
             }
             c.Close();
-            Raise(Message(GbxMsgId.MSG_GBX_DISCONNECTEDFROMGALTENOR, ""));
-        }
-
-        private static BbxMsg Message(GbxMsgId id, string text)
-        {
-            BbxMsg msg = GbxLine.ReadMsg("");
-            msg.MsgId = (int)id;
-            msg.ErrorMessage = text;
-            return msg;
+            Raise(GbxLine.Message(GbxMsgId.MSG_GBX_DISCONNECTEDFROMGALTENOR, ""));
         }
 
         private void Raise(BbxMsg msg)

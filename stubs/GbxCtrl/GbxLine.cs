@@ -26,6 +26,17 @@ namespace GBXCTRLLib
                 m.Price, m.StopPrice, m.DestId, m.OrdTif, m.TifSec, m.ErrorMessage);
         }
 
+        /// <summary>
+        /// A message of the id with the text and nothing else: numbers 0, text fields empty.
+        /// </summary>
+        public static BbxMsg Message(GbxMsgId id, string text)
+        {
+            BbxMsg msg = ReadMsg("");
+            msg.MsgId = (int)id;
+            msg.ErrorMessage = text;
+            return msg;
+        }
+
         public static BbxMsg ReadMsg(string line)
         {
             string[] f = line.Split('\t');
