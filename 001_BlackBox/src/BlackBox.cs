@@ -48,10 +48,16 @@ namespace BlackBox
         }
         /// <summary>
         /// Starts polling for the GalteNor process every TimeInterval milliseconds, but only when
-        /// the Auto box is checked. Each call builds a new timer and points timer1 at it.
+        /// the Auto box is checked. Each call stops and disposes the timer before it, then builds a
+        /// new timer and points timer1 at it.
         /// </summary>
         private void AutoConnect(int TimeInterval)
         {
+            if (timer1 != null)
+            {
+                timer1.Stop();
+                timer1.Dispose();
+            }
             if(Checkbox1.Checked)
             {
                 timer1 = new Timer();
@@ -63,7 +69,7 @@ namespace BlackBox
         /// <summary>
         /// Looks through the running processes for one named GALTENOR, compared in upper case so any
         /// casing matches. On a match it connects, swaps the button states and stops polling. If no
-        /// such process exists, the timer keeps ticking.
+        /// such process exists, or Connect throws, the timer keeps ticking.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -72,18 +78,23 @@ namespace BlackBox
             {
                 if(proc.ProcessName.ToUpper().ToString()=="GALTENOR")
                 {
-                    // Connect is called here without a try block, unlike the Connect button
-                    // handler.
-                    RallaDex.BlackBox.instance().Connect();
-                    BBConnect.Enabled = false;
-                    BBDISConnect.Enabled = true;
-                    timer1.Stop();
+                    try
+                    {
+                        RallaDex.BlackBox.instance().Connect();
+                        BBConnect.Enabled = false;
+                        BBDISConnect.Enabled = true;
+                        timer1.Stop();
+                    }
+                    catch (Exception ep)
+                    {
+                        SendMessage("Error :" + ep.Message.ToString());
+                    }
                 }
             }
         }
         /// <summary>
-        /// Runs on every click of the Auto box, checked or unchecked. AutoConnect itself ignores
-        /// the click unless the box ended up checked.
+        /// Runs on every click of the Auto box, checked or unchecked. AutoConnect stops the polling
+        /// and starts it again only when the box ended up checked.
         /// </summary>
         private void Checkbox1_Checked(object sender, EventArgs e)
         {
@@ -534,6 +545,7 @@ namespace BlackBox
                     BBOrderType.Enabled = true;
                     BBSpotPrice.Text = "0.00";
                     lbllimit.Text = "Limit Price";
+                    BBLimitPrice.Enabled = true;
                     BBLimitPrice.Text = "0.00";
                     lbltrigger.Enabled = false;
                 }
@@ -554,9 +566,7 @@ namespace BlackBox
             {
                 BBOrderType.SelectedIndex = 2;//Order type stop
                 BBLimitPrice.Enabled = false;
-                // This sets the label's Name, not its Text, so the caption on screen stays as it
-                // was.
-                lbllimit.Name = " Limit Price";
+                lbllimit.Text = " Limit Price";
                 BBLimitPrice.Text = "0.0";
             }
             catch (Exception ep)

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -167,23 +168,54 @@ namespace BlackBox.Tests
             Assert.True(window.Ui(() => window.Get("BBDISConnect").Enabled));
         }
 
+        private void Tick()
+        {
+            window.Ui(() => typeof(global::BlackBox.BlackBox).GetMethod("timer1_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window.Form, new object[] { null, EventArgs.Empty }));
+        }
+
+        private Timer AutoTimer()
+        {
+            return (Timer)typeof(global::BlackBox.BlackBox).GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window.Form);
+        }
+
         [Fact]
         public void AutoBox_ConnectsOnceAGalteNorProcessRuns()
         {
             window.Connected();
             window.Click("BBDISConnect");
             window.Click("Checkbox1");
+            int port = RallaDex.BlackBox.instance().GalteNorPort;
             try
             {
+                RallaDex.BlackBox.instance().GalteNorPort = 70000;
                 int mark = window.Mark;
-                window.Ui(() => typeof(global::BlackBox.BlackBox).GetMethod("timer1_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window.Form, new object[] { null, EventArgs.Empty }));
+                Tick();
+                RallaDex.BlackBox.instance().GalteNorPort = port;
+                Assert.StartsWith("Error :", window.WaitLog(mark, "Error :"));
+                Assert.True(window.Ui(() => window.Get("BBConnect").Enabled));
+
+                mark = window.Mark;
+                Tick();
                 window.WaitLog(mark, "Connected to GalteNor");
                 Assert.True(window.Ui(() => window.Get("BBDISConnect").Enabled));
             }
             finally
             {
+                RallaDex.BlackBox.instance().GalteNorPort = port;
                 window.Click("Checkbox1");
             }
+        }
+
+        [Fact]
+        public void AutoBox_Unchecked_StopsPolling()
+        {
+            window.Click("Checkbox1");
+            Timer first = window.Ui(() => AutoTimer());
+            window.Click("Checkbox1");
+            window.Click("Checkbox1");
+            window.Click("Checkbox1");
+            Assert.False(window.Ui(() => first.Enabled));
+            Assert.False(window.Ui(() => AutoTimer().Enabled));
         }
 
         [Fact]
@@ -242,6 +274,16 @@ namespace BlackBox.Tests
             {
                 window.Click("chkTrailingOrd");
             }
+        }
+
+        [Fact]
+        public void TrailingStop_ThenUntickingTrailingOrder_EnablesTheLimitPrice()
+        {
+            window.Click("chkTrailingOrd");
+            window.Click("optTrailStop");
+            Assert.False(window.Ui(() => window.Get("BBLimitPrice").Enabled));
+            window.Click("chkTrailingOrd");
+            Assert.True(window.Ui(() => window.Get("BBLimitPrice").Enabled));
         }
 
         [Fact]
