@@ -19,11 +19,11 @@ namespace RallaDex
 		}
 		
 		/// <summary>
-		/// BBMessage is not assigned in this constructor, so it remains null even though a message
-		/// was passed. A null msg throws at the first property read.
+		/// Keeps the message in BBMessage. A null msg throws at the first property read.
 		/// </summary>
 		public BBEventArgs(GBXCTRLLib.BbxMsg msg)
 		{
+			BBMessage = msg;
 			propBBXid = msg.BBxId;
 			// The "G" format turns each enum into its member name, for example DEST_ARCA,
 			// rather than the short text the lookup methods accept. A value with no defined member

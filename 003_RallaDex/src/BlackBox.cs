@@ -239,7 +239,7 @@ namespace RallaDex
                 var orderMode = GBXCTRLLib.GbxOrderMode.GBX_NORMAL;
                 // Symbols are upper-cased before sending. Subscribe, Unsubscribe, GetPosition and
                 // GetOpenOrders pass strSymbol through unchanged.
-                strStockSymbol = strStockSymbol.ToUpper();
+                strStockSymbol = strStockSymbol.ToUpperInvariant();
                 var exchngId = BlackBoxUtils.GetExchangeID(strExchangeID);
                 var destID = BlackBoxUtils.GetDestID(strDestID);
                 // orderTif is stored in a field and not in a local variable, so it keeps the tif
@@ -334,7 +334,7 @@ namespace RallaDex
             {
                 var sideval = BlackBoxUtils.GetOrderSide(strOrderSide);
                 var typeval = BlackBoxUtils.GetOrderType(strOrderType);
-                strStockSymbol = strStockSymbol.ToUpper();
+                strStockSymbol = strStockSymbol.ToUpperInvariant();
                 var exchngId = BlackBoxUtils.GetExchangeID(strExchangeID);
                 var destID = BlackBoxUtils.GetDestID(strDestID);
                 var tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
@@ -418,7 +418,7 @@ namespace RallaDex
             {
                 var sideval = BlackBoxUtils.GetOrderSide(strOrderSide);
                 var typeval = BlackBoxUtils.GetOrderType(strOrderType);
-                strStockSymbol = strStockSymbol.ToUpper();
+                strStockSymbol = strStockSymbol.ToUpperInvariant();
                 var exchngId = BlackBoxUtils.GetExchangeID(strExchangeID);
                 var destID = BlackBoxUtils.GetDestID(strDestID);
                 var tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);

@@ -6,9 +6,9 @@ namespace RallaDex
 {
 	/// <summary>
 	/// Maps order settings written as text to the control's enum codes. Matching ignores case
-	/// because each method upper-cases its input first. A null argument fails at ToUpper before any
-	/// match is tried. Any unmatched text throws a plain Exception, so callers must catch Exception
-	/// itself.
+	/// because each method upper-cases its input first, the same under every culture. A null
+	/// argument fails at ToUpperInvariant before any match is tried. Any unmatched text throws a
+	/// plain Exception, so callers must catch Exception itself.
 	/// </summary>
 	public class BlackBoxUtils
 	{
@@ -18,9 +18,7 @@ namespace RallaDex
 		/// </summary>
 		public static GbxOrderMode GetOrderMode(string str)
 		{
-			// ToUpper follows the current culture, so the same input could upper-case differently
-			// under another culture and then miss its case.
-			switch (str.ToUpper())
+			switch (str.ToUpperInvariant())
 			{
 				case "AUTO":
 					return GbxOrderMode.GBX_AUTO;
@@ -51,7 +49,7 @@ namespace RallaDex
 		/// </summary>
 		public static GbxOrderSide GetOrderSide(string str)
 		{
-			switch (str.ToUpper())
+			switch (str.ToUpperInvariant())
 			{
 				case "BUY":
 					return GbxOrderSide.GBX_BUY;
@@ -71,7 +69,7 @@ namespace RallaDex
 		/// </summary>
 		public static GbxOrderType GetOrderType(string str)
 		{
-			switch (str.ToUpper())
+			switch (str.ToUpperInvariant())
 			{
 				case "LIMIT":
 					return GbxOrderType.GBX_LIMIT;
@@ -101,7 +99,7 @@ namespace RallaDex
 		/// </summary>
 		public static GbxExchngId GetExchangeID(string str)
 		{
-			switch(str.ToUpper())
+			switch(str.ToUpperInvariant())
 			{
 				case "AMEX":
 					return GbxExchngId.EXCHNG_AMEX;
@@ -406,7 +404,7 @@ namespace RallaDex
 		/// </summary>
 		public static GbxDestId GetDestID(string str)
 		{
-			switch (str.ToUpper())
+			switch (str.ToUpperInvariant())
 			{
 				case "ALTX":
 					return GbxDestId.DEST_ALTX;
@@ -477,7 +475,7 @@ namespace RallaDex
 		/// </summary>
 		public static GbxOrderTif GetOrderTif(string str)
 		{
-			switch (str.ToUpper())
+			switch (str.ToUpperInvariant())
 			{
 				case "ATTHECLOSE":
 					return GbxOrderTif.GBX_ATTHECLOSE;
