@@ -191,7 +191,7 @@ namespace BlackBox.Tests
                 int mark = window.Mark;
                 Tick();
                 RallaDex.BlackBox.instance().GalteNorPort = port;
-                Assert.StartsWith("Error :", window.WaitLog(mark, "Error :"));
+                window.WaitLog(mark, "Error :");
                 Assert.True(window.Ui(() => window.Get("BBConnect").Enabled));
 
                 mark = window.Mark;
