@@ -19,16 +19,16 @@ public sealed class IBbxEvents_SinkHelper: IBbxEvents {
   /// Each subscription gets its own helper and Advise cookie, so a helper has only one of its two
   /// delegates set. The null check makes a callback for the other event a no-op.
   /// </summary>
-  public void BBxEvent_BBxMsg(int a, int b, int c, int d, int e, string f, int g, int h, double i, int j, int k, int l, int m) {
-    if (m_BBxEvent_BBxMsgDelegate != null) { m_BBxEvent_BBxMsgDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m); }
+  public void BBxEvent_BBxMsg(int MsgId, int BBxId, int OrdSide, int OrdMode, int OrdType, string Symbol, int Quantity, int DispQty, double Price, int ExchngId, int DestId, int OrdTif, int TifSec) {
+    if (m_BBxEvent_BBxMsgDelegate != null) { m_BBxEvent_BBxMsgDelegate(MsgId, BBxId, OrdSide, OrdMode, OrdType, Symbol, Quantity, DispQty, Price, ExchngId, DestId, OrdTif, TifSec); }
   }
 
   /// <summary>
   /// Same pattern as above: this helper forwards only when it was created for the BBxEvent
   /// subscription.
   /// </summary>
-  public void BBxEvent(object a) {
-    if (m_BBxEventDelegate != null) { m_BBxEventDelegate(a); }
+  public void BBxEvent(object lpDispMsg) {
+    if (m_BBxEventDelegate != null) { m_BBxEventDelegate(lpDispMsg); }
   }
 
   /// <summary>
