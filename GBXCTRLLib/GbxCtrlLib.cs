@@ -6,10 +6,10 @@ namespace GBXCTRLLib
     
     
     /// <summary>
-    /// Flags 4160 combine Dual (64) and Dispatchable (4096), so calls can go through the vtable or
-    /// by DispId. The member order below therefore fixes the vtable slots and must not be changed.
+    /// The flags Dual and Dispatchable let calls go through the vtable or by DispId. The member
+    /// order below therefore fixes the vtable slots and must not be changed.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("DAE32177-FCA4-11D6-BB39-00D0B7272269")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IBbx
@@ -62,7 +62,7 @@ namespace GBXCTRLLib
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("D5FB3C80-0621-11D8-9548-00B0D0175778")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IBbxEvents
     {
@@ -114,7 +114,7 @@ namespace GBXCTRLLib
     /// Like IBbx, this interface is dual. Member order fixes the vtable and the DispIds fix
     /// late-bound calls.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("DAE32179-FCA4-11D6-BB39-00D0B7272269")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGbx
