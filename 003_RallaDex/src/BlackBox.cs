@@ -190,7 +190,7 @@ namespace RallaDex
         /// </summary>
         public void Connect()
         {
-            ((GBXCTRLLib.IBbx)BlackBoxObj).BbxInitialize(GalteNorIP, GalteNorPort, 0);
+            BlackBoxObj.BbxInitialize(GalteNorIP, GalteNorPort, 0);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace RallaDex
         /// </summary>
         public void DisConnect()
         {
-            ((GBXCTRLLib.IBbx)BlackBoxObj).BbxShutdown();
+            BlackBoxObj.BbxShutdown();
             ISConnectedToGalteNor = false;
         }
 
@@ -245,7 +245,7 @@ namespace RallaDex
                 // orderTif is stored in a field and not in a local variable, so it keeps the tif
                 // of the last order sent through this method.
                 orderTif = BlackBoxUtils.GetOrderTif(strOrderTif);
-                ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER, BbID++, sideval, typeval, orderMode,
+                BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER, BbID++, sideval, typeval, orderMode,
                     strStockSymbol, iQty, iDisplayQty, dPrice, exchngId, destID, orderTif, iTifSec, dSpotPrice);
 
             }
@@ -285,14 +285,14 @@ namespace RallaDex
                 // tif-seconds slot, and the local id slot is 0.
                 if (bRSendQtyRemaining)
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_REPLACE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_REPLACE,
                     0, sideval, typeval, orderMode, "", iQty, 0, dPrice, default(GBXCTRLLib.GbxExchngId), GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, iGBxID, 0.0);
 
 
                 }
                 else
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_REPLACE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_REPLACE,
                     0, sideval, typeval, orderMode, "", iQty, 0, dPrice, GBXCTRLLib.GbxExchngId.REPLACE_SENDING_ORIG_ORDERQTY, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, iGBxID, 0.0);
                 }
 
@@ -377,7 +377,7 @@ namespace RallaDex
                 // tifcode is computed a second time here from the same string and gives the same
                 // value as the first lookup.
                 tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
-                ((GBXCTRLLib.IBbx)BlackBoxObj).Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
+                BlackBoxObj.Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
                 iQty, iDisplayQty, dPrice, exchngId, destID, tifcode, iTifSec, dSpotPrice);
 
 
@@ -456,7 +456,7 @@ namespace RallaDex
                     IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
                 }
                 tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
-                ((GBXCTRLLib.IBbx)BlackBoxObj).Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
+                BlackBoxObj.Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
                 iQty, iDisplayQty, dPrice, exchngId, destID, tifcode, iTifSec, dSpotPrice);
 
             }
@@ -632,7 +632,7 @@ namespace RallaDex
                 // Exception.
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCEL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCEL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, GalteNorOrderID, 0.0);
                 }
                 else
@@ -663,7 +663,7 @@ namespace RallaDex
                 // is tracking.
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCELALL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCELALL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
@@ -692,7 +692,7 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_UNSUBSCRSYMBOL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_UNSUBSCRSYMBOL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
@@ -720,7 +720,7 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_SUBSCRSYMBOL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_SUBSCRSYMBOL, 0, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
@@ -756,7 +756,7 @@ namespace RallaDex
                 }
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCEL, BBID, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_CANCEL, BBID, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
@@ -787,7 +787,7 @@ namespace RallaDex
                 if (isConnected())
                 {
 
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETPOSITION, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETPOSITION, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
@@ -816,7 +816,7 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETOPENORDERS, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETOPENORDERS, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, strSymbol, 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
@@ -843,7 +843,7 @@ namespace RallaDex
             {
                 if (isConnected())
                 {
-                    ((GBXCTRLLib.IBbx)BlackBoxObj).Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETENTITLEMENTS, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
+                    BlackBoxObj.Order(GBXCTRLLib.BbxMsgId.MSG_BBX_GETENTITLEMENTS, BbID++, GBXCTRLLib.GbxOrderSide.GBX_NOSIDE,
                     GBXCTRLLib.GbxOrderType.GBX_NOTYPE, GBXCTRLLib.GbxOrderMode.GBX_NOMODE, "", 0, 0, 0.0, GBXCTRLLib.GbxExchngId.EXCHNG_NONE, GBXCTRLLib.GbxDestId.DEST_NONE, GBXCTRLLib.GbxOrderTif.GBX_NOTIF, 0, 0.0);
                 }
                 else
