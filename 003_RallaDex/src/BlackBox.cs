@@ -341,43 +341,43 @@ namespace RallaDex
 
                 // curstate 1, 2 and 3 pick the stop-price, delta and percent trailing message ids.
                 // Any other value falls back to a plain new order.
-                var cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER; //Initialise
+                var msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER; //Initialise
                 if (curstate == 1)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS;
+                    msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS;
                 }
                 if (curstate == 2)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA;
+                    msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA;
                 }
                 if (curstate == 3)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA_PCT;
+                    msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA_PCT;
                 }
                 // curindex 1, 2 and 3 base the stop on the last bid, the last ask and the last
                 // primary print. Zero or any other value stays on the last print, so the
                 // curindex == 0 branch changes nothing.
-                var IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT; //Init
+                var orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT; //Init
                 if (curindex == 0)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
                 }
                 if (curindex == 1)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
                 }
                 if (curindex == 2)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
                 }
                 if (curindex == 3)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
                 }
                 // tifcode is computed a second time here from the same string and gives the same
                 // value as the first lookup.
                 tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
-                BlackBoxObj.Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
+                BlackBoxObj.Order(msgId, BbID++, sideval, typeval, orderMode, strStockSymbol,
                 iQty, iDisplayQty, dPrice, exchngId, destID, tifcode, iTifSec, dSpotPrice);
 
 
@@ -425,38 +425,38 @@ namespace RallaDex
 
                 // The mapping of curstate and curindex below matches TrailingStop, so a change to
                 // one of them should be made in both.
-                var cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER; //Initialise
+                var msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_ORDER; //Initialise
                 if (curstate == 1)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS;
+                    msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS;
                 }
                 if (curstate == 2)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA;
+                    msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA;
                 }
                 if (curstate == 3)
                 {
-                    cpid = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA_PCT;
+                    msgId = GBXCTRLLib.BbxMsgId.MSG_BBX_GALTENOR_STOPS_TRAILNG_DELTA_PCT;
                 }
-                var IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT; //Init
+                var orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT; //Init
                 if (curindex == 0)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT;
                 }
                 if (curindex == 1)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTBID;
                 }
                 if (curindex == 2)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTASK;
                 }
                 if (curindex == 3)
                 {
-                    IsAlgo = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
+                    orderMode = GBXCTRLLib.GbxOrderMode.GBX_GBSTOPS_BASEDON_LASTPRINT_PRIMARY;
                 }
                 tifcode = BlackBoxUtils.GetOrderTif(strOrderTif);
-                BlackBoxObj.Order(cpid, BbID++, sideval, typeval, IsAlgo, strStockSymbol,
+                BlackBoxObj.Order(msgId, BbID++, sideval, typeval, orderMode, strStockSymbol,
                 iQty, iDisplayQty, dPrice, exchngId, destID, tifcode, iTifSec, dSpotPrice);
 
             }
