@@ -329,7 +329,6 @@ namespace RallaDex
         /// <returns></returns>
         public int TrailingStop(String strOrderSide, String strOrderType, string strStockSymbol, int iQty, int iDisplayQty, double dPrice, String strExchangeID, String strDestID, String strOrderTif, int iTifSec, double dSpotPrice, int curstate, int curindex)
         {
-            int localReference;
             try
             {
                 var sideval = BlackBoxUtils.GetOrderSide(strOrderSide);
@@ -390,9 +389,7 @@ namespace RallaDex
             }
             // BbID was post-incremented in the Order call, so BbID - 1 is the id this trailing
             // stop was sent with. An exception thrown before the send skips this line.
-            localReference = BbID - 1;
-
-            return localReference;
+            return BbID - 1;
         }
 
         /// <summary>
