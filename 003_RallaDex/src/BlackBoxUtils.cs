@@ -375,7 +375,7 @@ namespace RallaDex
 					return GbxExchngId.NYFX_NIX;
 				case "NYFX_STLT":
 					return GbxExchngId.NYFX_STLT;
-				// Both IEXG and IEXG_TAKE return the plain Iexg code. Only IEXG_MPP returns a
+				// Both IEXG and IEXG_TAKE return the plain IEXG code. Only IEXG_MPP returns a
 				// separate code.
 				case "IEXG":
 				case "IEXG_TAKE":
@@ -494,7 +494,7 @@ namespace RallaDex
 				case "OPN":
 					return GbxOrderTif.GBX_OPN;
 				// The window's "USE SECS" and the OrderTif.USETIFINSECS constant return the same
-				// NoTif code as NOTIF.
+				// GBX_NOTIF code as NOTIF.
 				case "USE SECS":
 				case "USETIFINSECS":
 					return GbxOrderTif.GBX_NOTIF;
