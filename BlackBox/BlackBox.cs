@@ -76,7 +76,7 @@ namespace BlackBox
             Process[] processes = Process.GetProcesses();
             foreach (Process proc in processes)
             {
-                if(proc.ProcessName.ToUpper().ToString()=="GALTENOR")
+                if(proc.ProcessName.ToUpper()=="GALTENOR")
                 {
                     try
                     {
@@ -87,7 +87,7 @@ namespace BlackBox
                     }
                     catch (Exception ep)
                     {
-                        SendMessage("Error :" + ep.Message.ToString());
+                        SendMessage("Error :" + ep.Message);
                     }
                 }
             }
@@ -189,15 +189,14 @@ namespace BlackBox
 
         }
         /// <summary>
-        /// Executions refresh the cancel boxes but not the replace box. The GalteNor id goes through
-        /// text to int.Parse, which throws if it is not a whole number.
+        /// Executions refresh the cancel boxes but not the replace box, and keep the GalteNor id.
         /// </summary>
         private void BlackBox_GalteNorOrderExecuteEventMy(Object o, BBEventArgs e)
         {
             SendMessage("Order Executed : " + e.BBXid.ToString() + " for Symbol : " + e.Symbol.ToString() + " for Qty : " + e.Quantity.ToString() + " at Price : " + e.Price.ToString());
             BBBBCancleID.Text = e.BBXid.ToString();
             BBGBCancleID.Text = e.GbxId.ToString();
-            iBBOrderIDList.Add(int.Parse(e.GbxId.ToString()));
+            iBBOrderIDList.Add(e.GbxId);
         }
         /// <summary>
         /// The cancel confirm, cancel error and cancel execution handlers all put the reported ids
@@ -410,7 +409,7 @@ namespace BlackBox
             }
             catch (Exception ep)
             {
-                SendMessage("Error :" + ep.Message.ToString());
+                SendMessage("Error :" + ep.Message);
             }
             SendMessage("DisConnected From GalteNor");
         }
